@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
+using GUI_Template.Properties;
 
 namespace GUI_Template
 {
@@ -35,6 +40,67 @@ namespace GUI_Template
     /// stays null until something assigns it, and any use before then throws.
     /// </summary>
     public CommsManager commsMngr;
+
+    private const string StartText = "Start";
+    private const string StopText = "Stop";
+    // The button item that starts or stops all channels with sequencing (see CommsManager).
+    private const int StartUpItem = 11;
+
+    public EightChannelBuck()
+    {
+      InitializeComponent();
+      commsMngr = new CommsManager(this);
+      commsMngr.ConnectionLost += (sender, e) => ShowLink("Connection lost", Color.Yellow, 0);
+      propsForm = new ProjectProperties();
+      grphForm = new GraphForm(this);
+
+      Button[] buttons = { btnEnableCH1, btnEnableCH2, btnEnableCH3, btnEnableCH4, btnEnableCH5, btnEnableCH6, btnEnableCH7, btnEnableCH8,
+        btnActiveLoad1, btnActiveLoad2, btnScopeACMode };
+      btnGroup = new GuiSetBtn[buttons.Length];
+      for (int i = 0; i < buttons.Length; i++)
+        btnGroup[i] = new GuiSetBtn(commsMngr, i, buttons[i]);
+
+      List<GuiSetTxt> texts = new List<GuiSetTxt> { new GuiSetTxt(commsMngr, 0, txtKVin, btnKVin, 2, 16384) };
+      AddTexts(texts, new[] { txtKVoutCH1, txtKVoutCH2, txtKVoutCH3, txtKVoutCH4, txtKVoutCH5, txtKVoutCH6, txtKVoutCH7, txtKVoutCH8 },
+        new[] { btnKVoutCH1, btnKVoutCH2, btnKVoutCH3, btnKVoutCH4, btnKVoutCH5, btnKVoutCH6, btnKVoutCH7, btnKVoutCH8 }, 2, 16384);
+      AddTexts(texts, new[] { txtiKVoutCH1, txtiKVoutCH2, txtiKVoutCH3, txtiKVoutCH4, txtiKVoutCH5, txtiKVoutCH6, txtiKVoutCH7, txtiKVoutCH8 },
+        new[] { btniKVoutCH1, btniKVoutCH2, btniKVoutCH3, btniKVoutCH4, btniKVoutCH5, btniKVoutCH6, btniKVoutCH7, btniKVoutCH8 }, 2, 16384);
+      AddTexts(texts, new[] { txtSlewStepCH1, txtSlewStepCH2, txtSlewStepCH3, txtSlewStepCH4, txtSlewStepCH5, txtSlewStepCH6, txtSlewStepCH7, txtSlewStepCH8 },
+        new[] { btnSlewStepCH1, btnSlewStepCH2, btnSlewStepCH3, btnSlewStepCH4, btnSlewStepCH5, btnSlewStepCH6, btnSlewStepCH7, btnSlewStepCH8 }, 10, 1000);
+      AddTexts(texts, new[] { txtOnDelayCH1, txtOnDelayCH2, txtOnDelayCH3, txtOnDelayCH4, txtOnDelayCH5, txtOnDelayCH6, txtOnDelayCH7, txtOnDelayCH8 },
+        new[] { btnOnDelayCH1, btnOnDelayCH2, btnOnDelayCH3, btnOnDelayCH4, btnOnDelayCH5, btnOnDelayCH6, btnOnDelayCH7, btnOnDelayCH8 }, 65535, 1);
+      AddTexts(texts, new[] { txtOffDelayCH1, txtOffDelayCH2, txtOffDelayCH3, txtOffDelayCH4, txtOffDelayCH5, txtOffDelayCH6, txtOffDelayCH7, txtOffDelayCH8 },
+        new[] { btnOffDelayCH1, btnOffDelayCH2, btnOffDelayCH3, btnOffDelayCH4, btnOffDelayCH5, btnOffDelayCH6, btnOffDelayCH7, btnOffDelayCH8 }, 65535, 1);
+      texts.Add(new GuiSetTxt(commsMngr, texts.Count, txtScopeGain, btnScopeGain, 100, 100));
+      txtGroup = texts.ToArray();
+
+      TrackBar[] sliders = { sldrVsetCH1, sldrVsetCH2, sldrVsetCH3, sldrVsetCH4, sldrVsetCH5, sldrVsetCH6, sldrVsetCH7, sldrVsetCH8 };
+      TextBox[] targets = { txtVsetCH1, txtVsetCH2, txtVsetCH3, txtVsetCH4, txtVsetCH5, txtVsetCH6, txtVsetCH7, txtVsetCH8 };
+      Label[] mins = { lblMinVsetCH1, lblMinVsetCH2, lblMinVsetCH3, lblMinVsetCH4, lblMinVsetCH5, lblMinVsetCH6, lblMinVsetCH7, lblMinVsetCH8 };
+      Label[] maxs = { lblMaxVsetCH1, lblMaxVsetCH2, lblMaxVsetCH3, lblMaxVsetCH4, lblMaxVsetCH5, lblMaxVsetCH6, lblMaxVsetCH7, lblMaxVsetCH8 };
+      sldrGroup = new GuiSetSldr[sliders.Length + 3];
+      for (int i = 0; i < sliders.Length; i++)
+        sldrGroup[i] = new GuiSetSldr(commsMngr, i, sliders[i], targets[i], mins[i], maxs[i], 4096);
+      sldrGroup[8] = new GuiSetSldr(commsMngr, 8, sldrPgain, txtPgain, lblMinPgain, lblMaxPgain, 1000);
+      sldrGroup[9] = new GuiSetSldr(commsMngr, 9, sldrIgain, txtIgain, lblMinIgain, lblMaxIgain, 1000);
+      sldrGroup[10] = new GuiSetSldr(commsMngr, 10, sldrDgain, txtDgain, lblMinDgain, lblMaxDgain, 1000);
+
+      varGroup = new GuiGetVar[] { new GuiGetVar(commsMngr, 0, txtGetVin, 4096) };
+      arrayGroup = new GuiGetArray[]
+      {
+        new GuiGetArray(commsMngr, 0, new[] { txtVGetCH1, txtVGetCH2, txtVGetCH3, txtVGetCH4, txtVGetCH5, txtVGetCH6, txtVGetCH7, txtVGetCH8 }, 4096),
+        new GuiGetArray(commsMngr, 1, new[] { txtIGetCH1, txtIGetCH2, txtIGetCH3, txtIGetCH4, txtIGetCH5, txtIGetCH6 }, 4096),
+        new GuiGetArray(commsMngr, 2, new[] { txtTGetCH1, txtTGetCH2, txtTGetCH3, txtTGetCH4, txtTGetCH5, txtTGetCH6, txtTGetCH7, txtTGetCH8 }, 10)
+      };
+      TSGraphGroup = new GuiGraphTSArray[] { new GuiGraphTSArray(commsMngr, 0, 100, 4096, chbEnableGraphCH1, grphForm) };
+      memoryGroup = new GuiGetMemory[0];
+    }
+
+    private void AddTexts(List<GuiSetTxt> texts, TextBox[] textBoxes, Button[] buttons, double max, double scale)
+    {
+      for (int i = 0; i < textBoxes.Length; i++)
+        texts.Add(new GuiSetTxt(commsMngr, texts.Count, textBoxes[i], buttons[i], max, scale));
+    }
 
     private System.Windows.Forms.Label lblStatus;
     private System.Windows.Forms.TabControl tabControl1;
@@ -500,6 +566,170 @@ namespace GUI_Template
       // down the window handle and child controls. Skipping this call would leave the form's
       // handle and its controls undisposed.
       base.Dispose(disposing);
+    }
+
+    private void EightChannelBuck_Load(object sender, EventArgs e)
+    {
+      cmbMainUpdateRate.SelectedIndex = 0;
+      cmbGraphUpdateRate.SelectedIndex = 1;
+    }
+
+    private void EightChannelBuck_FormClosing(object sender, FormClosingEventArgs e)
+    {
+      commsMngr.Disconnect();
+      grphForm.Dispose();
+      propsForm.Dispose();
+    }
+
+    private void btnSetupConnection_Click(object sender, EventArgs e)
+    {
+      propsForm.ShowDialog(this);
+    }
+
+    private void btnConnect_Click(object sender, EventArgs e)
+    {
+      string port = Settings.Default.PortName;
+      if (commsMngr.Connected)
+      {
+        commsMngr.Disconnect();
+        ShowLink("Disconnected", Color.Red, 0);
+      }
+      else if (commsMngr.Connect(port))
+      {
+        ShowLink("Connected to " + port, Color.LimeGreen, 100);
+        SendAll();
+      }
+      else
+        ShowLink("Could not connect to " + port, Color.Red, 0);
+    }
+
+    private void ShowLink(string status, Color colour, int progress)
+    {
+      lblStatus.Text = status;
+      pnlConnect.BackColor = colour;
+      prbConnectStatus.Value = Math.Max(prbConnectStatus.Minimum, Math.Min(prbConnectStatus.Maximum, progress));
+      btnConnect.Text = commsMngr.Connected ? "Disconnect" : "Connect";
+    }
+
+    private void SendAll()
+    {
+      foreach (GuiSetBtn button in btnGroup)
+        button.Send();
+      foreach (GuiSetTxt text in txtGroup)
+        text.Send();
+      foreach (GuiSetSldr slider in sldrGroup)
+        slider.Send();
+    }
+
+    private void btnSaveDefaults_Click(object sender, EventArgs e)
+    {
+      Settings.Default.Save();
+    }
+
+    private void btnResetDefaults_Click(object sender, EventArgs e)
+    {
+      string port = Settings.Default.PortName;
+      Settings.Default.Reload();
+      Settings.Default.PortName = port;
+      ReadBindings(Controls);
+      foreach (GuiSetSldr slider in sldrGroup)
+        slider.Follow();
+      SendAll();
+    }
+
+    // Puts the settings' values back into every bound control.
+    private void ReadBindings(Control.ControlCollection controls)
+    {
+      foreach (Control control in controls)
+      {
+        foreach (Binding binding in control.DataBindings)
+          binding.ReadValue();
+        ReadBindings(control.Controls);
+      }
+    }
+
+    private void btnStartUp_Click(object sender, EventArgs e)
+    {
+      bool start = btnStartUp.Text != StopText;
+      btnStartUp.Text = start ? StopText : StartText;
+      commsMngr.Set(CommsManager.SetButton, StartUpItem, start ? 1 : 0);
+      for (int i = 0; i < 8; i++)
+        btnGroup[i].Show(start);
+    }
+
+    private void GenericEventHandler_SetBtn_BtnClick(object sender, EventArgs e)
+    {
+      Array.Find(btnGroup, button => button.Button == sender).Toggle();
+    }
+
+    // The designer sets the texts before the groups exist, so TextChanged can come first.
+    private void GenericEventHandler_SetTxt_TxtChanged(object sender, EventArgs e)
+    {
+      if (txtGroup != null)
+        Array.Find(txtGroup, text => text.TextBox == sender).Validate();
+    }
+
+    private void GenericEventHandler_SetTxt_TxtKeyDown(object sender, KeyEventArgs e)
+    {
+      if (e.KeyCode == Keys.Enter)
+        Array.Find(txtGroup, text => text.TextBox == sender).Send();
+    }
+
+    private void GenericEventHandler_SetTxt_BtnClick(object sender, EventArgs e)
+    {
+      Array.Find(txtGroup, text => text.Button == sender).Send();
+    }
+
+    private void GenericEventHandler_SetSldr_SldrScroll(object sender, EventArgs e)
+    {
+      Array.Find(sldrGroup, slider => slider.Slider == sender).Scrolled();
+    }
+
+    private void GenericEventHandler_SetSldr_TxtChanged(object sender, EventArgs e)
+    {
+      if (sldrGroup != null)
+        Array.Find(sldrGroup, slider => slider.TextBox == sender).Validate();
+    }
+
+    private void GenericEventHandler_SetSldr_TxtKeyDown(object sender, KeyEventArgs e)
+    {
+      if (e.KeyCode == Keys.Enter)
+        Array.Find(sldrGroup, slider => slider.TextBox == sender).Entered();
+    }
+
+    private void cmbMainUpdateRate_SelectedIndexChanged(object sender, EventArgs e)
+    {
+      double seconds;
+      MainTimer.Enabled = double.TryParse((string)cmbMainUpdateRate.SelectedItem, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds);
+      if (MainTimer.Enabled)
+        MainTimer.Interval = (int)(seconds * 1000);
+    }
+
+    private void MainTimer_Tick(object sender, EventArgs e)
+    {
+      foreach (GuiGetVar variable in varGroup)
+        variable.Request();
+      foreach (GuiGetArray array in arrayGroup)
+        array.Request();
+    }
+
+    private void cmbGraphUpdateRate_SelectedIndexChanged(object sender, EventArgs e)
+    {
+      GraphTimer.Interval = (int)(double.Parse((string)cmbGraphUpdateRate.SelectedItem, CultureInfo.InvariantCulture) * 1000);
+    }
+
+    private void btnShowGraph_Click(object sender, EventArgs e)
+    {
+      bool show = !grphForm.Visible;
+      grphForm.Visible = show;
+      GraphTimer.Enabled = show;
+      btnShowGraph.Text = show ? "Hide Graph" : "Show Graph";
+    }
+
+    private void GraphTimer_Tick(object sender, EventArgs e)
+    {
+      foreach (GuiGraphTSArray series in TSGraphGroup)
+        series.Request();
     }
   }
 }

@@ -860,12 +860,12 @@ namespace GUI_Template
             // 
             // txtKVoutCH8
             // 
-            this.txtKVoutCH8.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::GUI_Template.Properties.Settings.Default, "KVout2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtKVoutCH8.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::GUI_Template.Properties.Settings.Default, "KVout8", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtKVoutCH8.Location = new System.Drawing.Point(524, 13);
             this.txtKVoutCH8.Name = "txtKVoutCH8";
             this.txtKVoutCH8.Size = new System.Drawing.Size(100, 20);
             this.txtKVoutCH8.TabIndex = 2;
-            this.txtKVoutCH8.Text = global::GUI_Template.Properties.Settings.Default.KVout2;
+            this.txtKVoutCH8.Text = global::GUI_Template.Properties.Settings.Default.KVout8;
             this.txtKVoutCH8.TextChanged += new System.EventHandler(this.GenericEventHandler_SetTxt_TxtChanged);
             this.txtKVoutCH8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GenericEventHandler_SetTxt_TxtKeyDown);
             // 
