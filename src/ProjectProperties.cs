@@ -61,6 +61,7 @@ namespace GUI_Template
                 this.cmbPort.Items.Clear();
                 this.cmbPort.Items.AddRange(SerialPort.GetPortNames());
                 this.cmbPort.Text = Settings.Default.PortName;
+                this.ActiveControl = this.cmbPort;
             }
             base.OnVisibleChanged(e);
         }

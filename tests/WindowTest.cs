@@ -26,7 +26,7 @@ namespace EightChannelBuck.Tests
 
         protected WindowTest()
         {
-            Settings.Default.Reset();
+            FirstStart();
             string stub = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BoardStub.exe");
             this.Board = Process.Start(new ProcessStartInfo("mono", "\"" + stub + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             this.BoardPath = this.Board.StandardOutput.ReadLine();
@@ -45,7 +45,20 @@ namespace EightChannelBuck.Tests
             {
                 this.Board.Kill();
             }
-            Settings.Default.Reset();
+            FirstStart();
+        }
+
+        /// <summary>
+        /// Removes what the tests saved, so the settings are those of the program's first start.
+        /// </summary>
+        private static void FirstStart()
+        {
+            string data = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
+            foreach (string file in Directory.GetFiles(data, "user.config", SearchOption.AllDirectories).Where(path => path.Contains("EightChannelBuck.Tests")))
+            {
+                File.Delete(file);
+            }
+            Settings.Default.Reload();
         }
 
         private void ReadLog()

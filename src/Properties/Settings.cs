@@ -14,6 +14,17 @@ namespace GUI_Template.Properties
             get { return defaultInstance; }
         }
 
+        public override void Save()
+        {
+            // Mono writes a value still at its default as empty, which the next start would load;
+            // setting each value first makes it write the value itself.
+            foreach (SettingsProperty property in this.Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("Off")]
         public string CH1Enable
