@@ -12,9 +12,8 @@ namespace GUI_Template
     // --- Special Components ------------
     GuiSetBtn[] btnGroup;
     /// <summary>
-    /// These group arrays are declared alongside btnGroup, but no array is created here. Each must
-    /// be allocated and filled before any code indexes it, or that access throws
-    /// NullReferenceException.
+    /// These group arrays are declared alongside btnGroup. The constructor in this file creates and
+    /// fills each of them, after InitializeComponent and before any handler can index one.
     /// </summary>
     GuiSetTxt[] txtGroup;
     GuiSetSldr[] sldrGroup;
@@ -29,8 +28,8 @@ namespace GUI_Template
     GuiGetMemory[] memoryGroup;
 
     /// <summary>
-    /// The graph form and the project properties form are held as separate Form instances. Nothing
-    /// in this file disposes them, so whoever creates them also owns their closing.
+    /// The graph form and the project properties form are held as separate Form instances. The
+    /// constructor in this file creates both, and closing the main window disposes both.
     /// </summary>
     GraphForm grphForm;
     ProjectProperties propsForm;
