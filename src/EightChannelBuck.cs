@@ -52,6 +52,7 @@ namespace GUI_Template
       commsMngr.ConnectionLost += (sender, e) => ShowLink("Connection lost", Color.Yellow, 0);
       propsForm = new ProjectProperties();
       grphForm = new GraphForm(this);
+      grphForm.VisibleChanged += grphForm_VisibleChanged;
 
       Button[] buttons = { btnEnableCH1, btnEnableCH2, btnEnableCH3, btnEnableCH4, btnEnableCH5, btnEnableCH6, btnEnableCH7, btnEnableCH8,
         btnActiveLoad1, btnActiveLoad2, btnScopeACMode };
@@ -719,10 +720,14 @@ namespace GUI_Template
 
     private void btnShowGraph_Click(object sender, EventArgs e)
     {
-      bool show = !grphForm.Visible;
-      grphForm.Visible = show;
-      GraphTimer.Enabled = show;
-      btnShowGraph.Text = show ? "Hide Graph" : "Show Graph";
+      grphForm.Visible = !grphForm.Visible;
+    }
+
+    // The graph window's own close box hides it too.
+    private void grphForm_VisibleChanged(object sender, EventArgs e)
+    {
+      GraphTimer.Enabled = grphForm.Visible;
+      btnShowGraph.Text = grphForm.Visible ? "Hide Graph" : "Show Graph";
     }
 
     private void GraphTimer_Tick(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace EightChannelBuck.Tests
         }
 
         [Fact]
-        public void GraphDrawsChannelOneAndHideStopsIt()
+        public void GraphDrawsChannelOneAndClosingStopsIt()
         {
             this.Connect();
             this.Switch(1, "1");
@@ -65,9 +65,10 @@ namespace EightChannelBuck.Tests
             this.Enter("txtVsetCH1");
             Until(() => this.Form.TSGraphGroup[0].Samples.LastOrDefault() == 2, "samples at 2 V");
 
-            this.Click("btnShowGraph");
+            graph.Close();
             Assert.False(graph.Visible);
             Assert.False(timer.Enabled);
+            Assert.Equal("Show Graph", this.Find<Button>("btnShowGraph").Text);
         }
 
         [Fact]
