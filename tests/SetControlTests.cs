@@ -89,6 +89,7 @@ namespace EightChannelBuck.Tests
             this.Click("btniKVoutCH1");
             Assert.Equal(new[] { "T 0 24576", "T 8 8192", "T 9 20480" }, this.WaitFor("T 9 20480"));
             Assert.Equal("0.5", Settings.Default.KVout8);
+            Assert.Equal("1", Settings.Default.KVout2);
             Assert.Equal("1", this.Find<TextBox>("txtKVoutCH2").Text);
         }
 
